@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using System.IO;
+using WordsArticle.Constant;
+
+namespace WordsArticle.Service
+{
+    public class OutputFileService
+    {
+        const string output = "Output";
+
+        public void CreateOutputFile(List<string> lines)
+        {
+            string currentDirectory = Directory.GetCurrentDirectory();
+            string path = string.Format("{0}\\{1}\\{2}", currentDirectory, output, FileNames.Output);
+            using (StreamWriter writetext = new StreamWriter(path))
+            {
+                foreach (var line in lines)
+                {
+                    writetext.WriteLine(line);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using WordsArticle.Constant;
+using WordsArticle.Model;
+
+namespace WordsArticle.Service
+{
+    public class WordService
+    {
+        private FileService _fileService;
+        public WordService()
+        {
+            _fileService = new FileService(FileNames.Words);
+        }
+        public List<string> GetWords()
+        {
+            List<string> words = new List<string>();
+            words = _fileService.ReadFile();
+            return words;
+        }
+    }
+}
