@@ -17,7 +17,7 @@ namespace WordsArticle.Service
         public List<string> ReadFile()
         {
             string currentDirectory = Directory.GetCurrentDirectory();
-            string path = string.Format("{0}\\{1}\\{2}",currentDirectory, input, _fileName);
+            string path = Path.Combine(currentDirectory, input, _fileName);
             List<string> text = new List<string>();
             using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read))
             using (StreamReader sr = new StreamReader(fs, Encoding.UTF8))

@@ -11,7 +11,7 @@ namespace WordsArticle.Service
         public void CreateOutputFile(List<string> lines)
         {
             string currentDirectory = Directory.GetCurrentDirectory();
-            string path = string.Format("{0}\\{1}\\{2}", currentDirectory, output, FileNames.Output);
+            string path = Path.Combine(currentDirectory, output, FileNames.Output);
             using (StreamWriter writetext = new StreamWriter(path))
             {
                 foreach (var line in lines)

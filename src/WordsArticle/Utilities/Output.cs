@@ -37,7 +37,7 @@ namespace WordsArticle.Utilities
                 
                 article = article.Replace("Mr.", "Mr").Replace("Mrs.", "Mrs").Replace("e.g.", "e.g");
 
-                string pattern = "(?i)(?<= |^)"+(word) + "(?= |,|[.]| $)";
+                string pattern = "(?i)(?<= |^)"+(word) + "(?= |,|[.]|$)";
                 rg = new Regex(pattern, RegexOptions.IgnoreCase);
                 int count = rg.Matches(article).Count;
 
@@ -66,9 +66,9 @@ namespace WordsArticle.Utilities
 
             foreach (var sentence in article)
             {
-                string updatedSentence = sentence.Replace("Mr", "Mr.").Replace("Mrs", "Mrs.").Replace("e.g","e.g.");
+                string updatedSentence = sentence.Replace("Mr", "Mr.").Replace("Mr.s", "Mrs.").Replace("e.g","e.g.");
 
-                string pattern = "(?i)(?<= |^)" + (word) + "(?= |,|[.]| $)";
+                string pattern = "(?i)(?<= |^)" + (word) + "(?= |,|[.]|$)";
                 Regex rgx = new Regex(pattern, RegexOptions.IgnoreCase);
                 var wordCount = rgx.Matches(updatedSentence).Count;
 
