@@ -26,7 +26,7 @@ namespace WordsArticle.Utilities
             string[] sentences = article.Split(new string[] { ". " },StringSplitOptions.None);
             List<string> words = _wordService.GetWords();
             
-            List<string> stringBuilder = new List<string>();
+            List<string> outputLines = new List<string>();
             int seriesNumber = 1;
 
             foreach (var word in words)
@@ -47,24 +47,24 @@ namespace WordsArticle.Utilities
 
                 string outputString = string.Format("{0} {1} {{{2}:{3}}}", serialNumber, word, count, locationNumber);
 
-                stringBuilder.Add(outputString);
+                outputLines.Add(outputString);
 
                 seriesNumber++;
             }
 
-            _outputService.CreateOutputFile(stringBuilder);
+            _outputService.CreateOutputFile(outputLines);
         }
 
-        private List<int> GetLocationNumbers(string articles, string word)
+        private List<int> GetLocationNumbers(string article, string word)
         {
             List<int> locationNumbers = new List<int>();
 
-            articles = articles.Replace("Mr.","Mr").Replace("Mrs.","Mrs").Replace("e.g.","e.g");
-            List<string> article = articles.Split(new string[] { ". " }, StringSplitOptions.None).ToList();
+            article = article.Replace("Mr.","Mr").Replace("Mrs.","Mrs").Replace("e.g.","e.g");
+            List<string> sentences = article.Split(new string[] { ". " }, StringSplitOptions.None).ToList();
 
             int i = 1;
 
-            foreach (var sentence in article)
+            foreach (var sentence in sentences)
             {
                 string updatedSentence = sentence.Replace("Mr", "Mr.").Replace("Mr.s", "Mrs.").Replace("e.g","e.g.");
 
