@@ -13,9 +13,7 @@ namespace WordsArticle.Service
         }
         public List<string> GetArticles()
         {
-            List<string> articles = new List<string>();
-            articles = _fileService.ReadFile();
-            return articles;
+            return _fileService.ReadFile();
         }
     }
 }

@@ -13,9 +13,7 @@ namespace WordsArticle.Service
         }
         public List<string> GetWords()
         {
-            List<string> words = new List<string>();
-            words = _fileService.ReadFile();
-            return words;
+            return _fileService.ReadFile();
         }
     }
 }

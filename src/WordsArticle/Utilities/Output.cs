@@ -23,7 +23,6 @@ namespace WordsArticle.Utilities
         public void Generate()
         {
             string article = _articleService.GetArticles().FirstOrDefault();
-            string[] sentences = article.Split(new string[] { ". " },StringSplitOptions.None);
             List<string> words = _wordService.GetWords();
             
             List<string> outputLines = new List<string>();
@@ -31,8 +30,6 @@ namespace WordsArticle.Utilities
 
             foreach (var word in words)
             {
-                List<int> locationNumbers = new List<int>();
-                
                 string serialNumber = SeriesGenerator.GenerateSeries(seriesNumber);
                 
                 article = article.Replace("Mr.", "Mr").Replace("Mrs.", "Mrs").Replace("e.g.", "e.g");
@@ -41,9 +38,9 @@ namespace WordsArticle.Utilities
                 rg = new Regex(pattern, RegexOptions.IgnoreCase);
                 int count = rg.Matches(article).Count;
 
-                locationNumbers = GetLocationNumbers(article, word);
+                List<int> locationNumbers = GetLocationNumbers(article, word);
 
-                string locationNumber = string.Join(",", locationNumbers.ToArray());
+                string locationNumber = string.Join(",", locationNumbers);
 
                 string outputString = string.Format("{0} {1} {{{2}:{3}}}", serialNumber, word, count, locationNumber);
 
